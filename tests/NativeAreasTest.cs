@@ -1,4 +1,4 @@
-#:project ../src/ObvoFen/PCOS_ECLR_Sample/PcosMemLib
+#:project ../src/PCOS_ECLR_Sample/PcosMemLib
 #:property PublishAot=false
 using ProConOS_eCLR;
 
